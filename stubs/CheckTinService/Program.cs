@@ -43,8 +43,8 @@ while (true)
         answer = new XElement(types + "checkTinResponse",
             new XElement(types + "countryCode", countryCode),
             new XElement(types + "tinNumber", tinNumber),
-            new XElement(types + "validStructure", validStructure ? "true" : "false"),
-            new XElement(types + "validSyntax", validStructure && shape.Syntax(tinNumber) ? "true" : "false"));
+            new XElement(types + "validStructure", validStructure),
+            new XElement(types + "validSyntax", validStructure && shape.Syntax(tinNumber)));
     }
     else
     {
