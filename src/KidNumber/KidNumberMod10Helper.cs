@@ -28,7 +28,7 @@ public static class KidNumberMod10Helper
     {
         var maxLength = length - 1; // denne opptar siste posisjon i kid nummeret (control digit)
         var kidNumberAsString = $"{numberWithoutControlDigit}".PadLeft(maxLength, '0');
-        kidNumberAsString = prefix + kidNumberAsString.Substring(2);
+        kidNumberAsString = prefix + kidNumberAsString.Substring(prefix.Length);
 
         int controlDigit = Mod10Algorithm.CalculateControlDigit(kidNumberAsString);
         return $"{kidNumberAsString}{controlDigit}";

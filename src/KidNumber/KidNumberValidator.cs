@@ -52,7 +52,7 @@ public class KidNumberValidator
 
         for (var i = 0; i < lengthOfNumberWithoutCheckDigit; i++)
         {
-            sum += int.Parse(number.Substring(i, 1)) * GetWeightNumber(i);
+            sum += int.Parse(number.Substring(i, 1)) * GetWeightNumber(lengthOfNumberWithoutCheckDigit - 1 - i);
         }
 
         return GetCheckDigitFromRemainder(sum % 11);
@@ -60,7 +60,7 @@ public class KidNumberValidator
 
     private static int GetWeightNumber(int i)
     {
-        return 7 - ((i + 2) % 6);
+        return 2 + (i % 6);
     }
 
     private static int GetCheckDigitFromRemainder(int remainder)

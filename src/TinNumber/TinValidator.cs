@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.RegularExpressions;
 
 namespace Dalnodor.Tools.TinNumber;
@@ -25,7 +26,7 @@ public class TinValidator : ITinValidator
         {
             if (
                 tinNumber.Length == 9
-                && int.TryParse(tinNumber, out _)
+                && int.TryParse(tinNumber, NumberStyles.None, CultureInfo.InvariantCulture, out _)
             )
             {
                 return true;

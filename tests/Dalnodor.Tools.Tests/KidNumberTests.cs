@@ -9,8 +9,8 @@ public class KidNumberTests
         Assert.Equal("0012344", KidNumberMod10Helper.GenerateKidNumber(1234, 7));
 
     [Fact]
-    public void GenerateKidNumberWithPrefixReplacesTheFirstTwoPaddedDigits() =>
-        Assert.Equal("2012342", KidNumberMod10Helper.GenerateKidNumberWithPrefix(1234, "2", 8));
+    public void GenerateKidNumberWithPrefixKeepsEveryDigitOfTheUserNumber() =>
+        Assert.Equal("212345678909", KidNumberMod10Helper.GenerateKidNumberWithPrefix(1234567890, "2", 12));
 
     [Theory]
     [InlineData("0012344", true)]
@@ -22,6 +22,7 @@ public class KidNumberTests
     [Theory]
     [InlineData("12345678903", true)]
     [InlineData(" 1236 ", true)]
+    [InlineData("1234567890125", true)]
     [InlineData("12345678904", false)]
     public void ValidKidMod11(string kid, bool expected) =>
         Assert.Equal(expected, KidNumberValidator.ValidKidMod11(kid));
