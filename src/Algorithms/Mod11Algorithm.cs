@@ -24,8 +24,8 @@ public class Mod11Algorithm
             }
         }
 
-        var actualControlDigitAsString = CalculateControlDigit(numberWithoutControlDigit);
-        return actualControlDigitAsChar.ToString() == actualControlDigitAsString;
+        var calculatedControlDigit = CalculateControlDigit(numberWithoutControlDigit);
+        return actualControlDigitAsChar.ToString() == calculatedControlDigit;
     }
 
     public static string CalculateControlDigit(int numberWithoutControlDigit) =>
