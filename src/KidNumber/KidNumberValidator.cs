@@ -7,7 +7,7 @@ public class KidNumberValidator
         if (kid.Length <= 0)
             return false;
 
-        bool doubleDigits = false;
+        bool skipDoubling = false;
         int sum = 0;
 
         string controlDigit = kid.Substring(kid.Length - 1);
@@ -16,14 +16,14 @@ public class KidNumberValidator
         foreach (var digitChar in mandatoryDigits.Reverse())
         {
             int digit = int.Parse(digitChar.ToString());
-            int calcDigit = doubleDigits ? digit : (2 * digit);
+            int calcDigit = skipDoubling ? digit : (2 * digit);
 
             if (calcDigit > 9)
             {
                 calcDigit = (calcDigit % 10) + 1;
             }
 
-            doubleDigits = !doubleDigits;
+            skipDoubling = !skipDoubling;
             sum += calcDigit;
         }
 
