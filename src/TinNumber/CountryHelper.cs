@@ -13,7 +13,7 @@ public class CountryHelper
 
     public CountryHelper()
     {
-        var lstCountries = new List<Country>
+        _countries = new List<Country>
         {
             new()
             {
@@ -1216,7 +1216,5 @@ public class CountryHelper
                 Alpha3 = "TLS"
             }
         };
-
-        _countries = lstCountries;
     }
 }
